@@ -5,7 +5,6 @@ namespace Welririx.Core.AuditingTrail
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 	

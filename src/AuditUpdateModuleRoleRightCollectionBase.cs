@@ -2,12 +2,10 @@ namespace Welririx.Core.AuditingTrail
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 
