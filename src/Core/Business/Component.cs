@@ -15,7 +15,7 @@ namespace Welririx.Core.Business
 	/// and its row in the table <see cref="m_sTableName"/> of the shared <see cref="Database"/>.
 	/// </summary>
 	[Serializable]
-	public abstract class Component : IComponent, ISerializable, INotifyPropertyChanged
+	public abstract class Component : IComponent, ISerializable, IDeserializationCallback, INotifyPropertyChanged
 	{
 		private const string IsLoadedEntry = "IsLoaded";
 		private const string IsNullSuffix = ".IsNull";
@@ -552,8 +552,12 @@ namespace Welririx.Core.Business
 			info.AddValue(IsLoadedEntry, IsLoaded);
 		}
 
-		[OnDeserialized]
-		private void RestoreSerializedValues(StreamingContext context)
+		/// <summary>
+		/// Puts the serialized values back, once the derived constructors have set the defaults.
+		/// An [OnDeserialized] method here would not be called: the serializers look for those only
+		/// on the serializable types of the hierarchy, and the generated base classes are not marked so.
+		/// </summary>
+		public virtual void OnDeserialization(object sender)
 		{
 			SchemaTable oTable = GetTheSchemaTable();
 			m_bLoading = true;

@@ -146,11 +146,11 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// The items are not serialized: a deserialized collection loads them again.
+		/// Puts the query back; the items are not serialized, so the collection loads them again.
 		/// </summary>
-		[OnDeserialized]
-		private void LoadAgainAfterDeserializing(StreamingContext context)
+		public override void OnDeserialization(object sender)
 		{
+			base.OnDeserialization(sender);
 			IsLoaded = false;
 		}
 	}
