@@ -752,7 +752,7 @@ namespace Welririx.Core.AuditingTrail
             {
               this._auditInformationBaseData.SetDirty("COMMENTS_SEARCH");
               this._auditInformationBaseData.COMMENTS_SEARCH = ((string)(value));
-              this.InternalOnPropertyChanged("COMMENTS", this._auditInformationBaseData.COMMENTS);
+              this.InternalOnPropertyChanged("COMMENTS_SEARCH", this._auditInformationBaseData.COMMENTS_SEARCH);
             }
             if (Component.IsEmptyValue(value))
             {

@@ -16,9 +16,11 @@ namespace Welririx.Core.AuditingTrail.Tests
 			header.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
 
 			Assert.True(header.SetDataValue("COMMENTS", "x").IsSuccess);
+			Assert.True(header.SetDataValue("COMMENTS_SEARCH", "X").IsSuccess);
 
 			Assert.Equal("x", header.GetDataValue("COMMENTS"));
-			Assert.Equal(new[] { "COMMENTS" }, changed);
+			Assert.Equal("X", header.GetDataValue("COMMENTS_SEARCH"));
+			Assert.Equal(new[] { "COMMENTS", "COMMENTS_SEARCH" }, changed);
 		}
 
 		[Fact]
