@@ -66,6 +66,11 @@ namespace Welririx.Core.AuditingTrail
 				if (Outcome.IsSuccess)
 				{
 					Outcome = BeginTransaction("AddAuditSnapshot");
+					// When the transaction cannot begin, nothing is written and its failure is what comes back.
+					if (!Outcome.IsSuccess)
+					{
+						return Outcome;
+					}
 					try
 					{
 						// Create the Audit Header

@@ -1,5 +1,8 @@
+using System;
 using System.Data;
 using System.IO;
+using Microsoft.Data.Sqlite;
+using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.Core.AuditingTrail.Tests
@@ -63,6 +66,23 @@ namespace Welririx.Core.AuditingTrail.Tests
 			Assert.Equal(2031L, result[0].Code);
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM AUDITINFORMATION"));
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM AUDITDETAIL"));
+		}
+
+		[Fact]
+		public void ATransactionThatCannotStartIsReportedAndNothingElseRuns()
+		{
+			AuditUpdateModuleRoleRight roleRight = AddRoleRight("someone");
+			roleRight.LoadByKey();
+			AuditDetail detail = new AuditDetail();
+			detail.AuditInfoKey.Comments = "the header is read while the database is there";
+			Database.ConnectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "audit.db");
+
+			Result result = detail.Audit(roleRight, null, AuditTrailEventType.Add, "unreachable");
+
+			Assert.False(result.IsSuccess);
+			Assert.IsType<SqliteException>(result[0].Exception);
+			// No insert, commit or rollback was tried after the failed start.
+			Assert.Throws<ArgumentOutOfRangeException>(() => result[1]);
 		}
 
 		[Fact]
