@@ -158,7 +158,7 @@ namespace Welririx.Core.AuditingTrail
 						// The schema is written with the data so the stored snapshot keeps its
 						// column types when read back.
 						xmlObject.WriteXml(writer, XmlWriteMode.WriteSchema);
-						BusinessObjectImage = xmlBuilder.ToString().ToString();
+						BusinessObjectImage = xmlBuilder.ToString();
 					}
 				}
 			}

@@ -66,7 +66,7 @@ namespace Welririx.Core.AuditingTrail
 					// even when AddInternal throws; the rollback result and the 2031 error are
 					// both added to the returned result.
 					oResult = oResult + this.RollBackTransaction("A_1125_6920");
-					oResult = oResult + new Welririx.Core.Result(2031, Welririx.Core.ResultSeverity.Error, (Exception)ex);
+					oResult = oResult + new Welririx.Core.Result(2031, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;
@@ -101,7 +101,7 @@ namespace Welririx.Core.AuditingTrail
 				{
 					// As in Add, the rollback runs before error 2032 is appended.
 					oResult = oResult + this.RollBackTransaction("U_1125_6920");
-					oResult = oResult + new Welririx.Core.Result(2032, Welririx.Core.ResultSeverity.Error, (Exception)ex);
+					oResult = oResult + new Welririx.Core.Result(2032, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;
@@ -136,7 +136,7 @@ namespace Welririx.Core.AuditingTrail
 				{
 					// As in Add, the rollback runs before error 2033 is appended.
 					oResult = oResult + this.RollBackTransaction("D_1125_6920");
-					oResult = oResult + new Welririx.Core.Result(2033, Welririx.Core.ResultSeverity.Error, (Exception)ex);
+					oResult = oResult + new Welririx.Core.Result(2033, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;

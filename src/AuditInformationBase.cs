@@ -122,7 +122,7 @@ namespace Welririx.Core.AuditingTrail
         Result result = this.GetChild("Welririx.Core.AuditingTrail.AuditDetailCollection", "AuditInfo", ref oThisCollectionValue);
         if (result[0].Code == 30L)
         {
-          ((IAuditDetailCollectionBase)(IAuditDetailCollection)oThisCollectionValue).AuditInfoKey = this._auditInformationBaseData.AUDIT_INFORMATIONKEY;
+          ((IAuditDetailCollection)oThisCollectionValue).AuditInfoKey = this._auditInformationBaseData.AUDIT_INFORMATIONKEY;
         }
         return (IAuditDetailCollection)oThisCollectionValue;
       }
