@@ -8,7 +8,7 @@ using Xunit;
 namespace Welririx.Core.AuditingTrail.Tests
 {
 	/// <summary>
-	/// J1: auditing a business object writes a header and a detail holding its image.
+	/// Auditing a business object writes a header and a detail holding its image.
 	/// </summary>
 	public class AuditTests : DatabaseTest
 	{

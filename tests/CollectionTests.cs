@@ -4,7 +4,7 @@ using Xunit;
 namespace Welririx.Core.AuditingTrail.Tests
 {
 	/// <summary>
-	/// J4: records loaded by query, a header's details, and the operations a collection runs on its items.
+	/// Records loaded by query, a header's details, and the operations a collection runs on its items.
 	/// </summary>
 	public class CollectionTests : DatabaseTest
 	{

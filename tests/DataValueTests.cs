@@ -4,7 +4,7 @@ using Xunit;
 namespace Welririx.Core.AuditingTrail.Tests
 {
 	/// <summary>
-	/// J5: fields read and written by column name.
+	/// Fields read and written by column name.
 	/// </summary>
 	public class DataValueTests
 	{

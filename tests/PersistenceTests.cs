@@ -3,7 +3,7 @@ using Xunit;
 namespace Welririx.Core.AuditingTrail.Tests
 {
 	/// <summary>
-	/// J2 and J3: records saved, changed, removed and read back by their key.
+	/// Records saved, changed, removed and read back by their key.
 	/// </summary>
 	public class PersistenceTests : DatabaseTest
 	{

@@ -5,7 +5,7 @@ using Xunit;
 namespace Welririx.Core.AuditingTrail.Tests
 {
 	/// <summary>
-	/// J6: the description of the tables.
+	/// The description of the tables.
 	/// </summary>
 	public class SchemaTests
 	{

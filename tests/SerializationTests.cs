@@ -5,7 +5,7 @@ using Xunit;
 namespace Welririx.Core.AuditingTrail.Tests
 {
 	/// <summary>
-	/// J7: records carried across serialization.
+	/// Records carried across serialization.
 	/// </summary>
 	public class SerializationTests : DatabaseTest
 	{
