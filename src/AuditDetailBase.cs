@@ -107,7 +107,7 @@ namespace Welririx.Core.AuditingTrail
 
 				if ( _auditDetailBaseData.AUDITINFOKEY == NullDefault.IntDefault )
 				{
-					_auditDetailBaseData.AUDITINFOKEY = (short) 1;
+					_auditDetailBaseData.AUDITINFOKEY = 1;
 					_auditDetailBaseData.SetNotNull("AUDITINFOKEY");
 				}
 				oResult = this.GetChild("Welririx.Core.AuditingTrail.AuditInformation", "AuditInfoKey", ref oNewComp, true);
@@ -115,13 +115,13 @@ namespace Welririx.Core.AuditingTrail
 
 				if (oResult[0].Code == 30L )
 				{
-					((Welririx.Core.AuditingTrail.IAuditInformationBase)(Welririx.Core.AuditingTrail.IAuditInformation)(oNewComp)).Audit_InformationKey =
+					((Welririx.Core.AuditingTrail.IAuditInformation)oNewComp).Audit_InformationKey =
 						_auditDetailBaseData.AUDITINFOKEY ;
 				}
 				else if (oNewComp != null)
 				{
 					_auditDetailBaseData.AUDITINFOKEY = 
-						((Welririx.Core.AuditingTrail.IAuditInformationBase)(Welririx.Core.AuditingTrail.IAuditInformation)(oNewComp)).Audit_InformationKey;
+						((Welririx.Core.AuditingTrail.IAuditInformation)oNewComp).Audit_InformationKey;
 
 					InternalOnPropertyChanged("AUDITINFOKEY", _auditDetailBaseData.AUDITINFOKEY);
 				}
@@ -148,7 +148,7 @@ namespace Welririx.Core.AuditingTrail
 				{
 					this.RemoveChild("Welririx.Core.AuditingTrail.AuditInformation", "AuditInfoKey");
 
-					_auditDetailBaseData.AUDITINFOKEY = (short) 1;
+					_auditDetailBaseData.AUDITINFOKEY = 1;
 					
 				}
 				else 
